@@ -1,0 +1,2 @@
+<%@ Page Language="C#" MasterPageFile="~/Site.master" Inherits="Err" %>
+<asp:Content ContentPlaceHolderID="Body" runat="server"><div id="txtErrPage" runat="server" /></asp:Content>
