@@ -29,7 +29,7 @@ try:
         except OSError as e:
             page = str(e)
         shown = re.search(r'<title>\s*(.*?)\s*</title>', page, re.S)
-        if shown and shown.group(1) == socket.gethostname() + ' - ' + text[title] and text[body] in page:
+        if shown and shown.group(1) == socket.gethostname().split('.')[0] + ' - ' + text[title] and text[body] in page:
             passed += 1
         else:
             failed += 1
