@@ -25,6 +25,6 @@ public class AgentDownload : System.Web.UI.Page, IRequiresSessionState
     protected void Page_Load(object sender, EventArgs e)
     {
         Master.Page.Title = TrafInsp.TIIdentity.Current.TIServerName + " - " + tiportal.MasterMenu_LoadAgent;
-        txtDownloadPage.InnerHtml = tiportal.AgDownload.ToString();
+        txtDownloadPage.InnerHtml = tiportal.AgDownload;
     }
 }

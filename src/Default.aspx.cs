@@ -23,7 +23,7 @@ public class _Default : System.Web.UI.Page, IRequiresSessionState
         Master.Page.Title = TrafInsp.TIIdentity.Current.TIServerName + " - " + tiportal.MasterMenu_Root;
             // InnerHtml inserts the resource text without encoding, so any tags in it render as
             // markup.
-            txtRootPage.InnerHtml = tiportal.RootPage.ToString();
+            txtRootPage.InnerHtml = tiportal.RootPage;
     }
 
 }

@@ -23,6 +23,6 @@ public class Err : System.Web.UI.Page, IRequiresSessionState
     protected void Page_Load(object sender, EventArgs e)
     {
         Master.Page.Title = TrafInsp.TIIdentity.Current.TIServerName + " - " + tiportal.MasterMenu_Error;
-        txtErrPage.InnerHtml = tiportal.Error.ToString();
+        txtErrPage.InnerHtml = tiportal.Error;
     }
 }

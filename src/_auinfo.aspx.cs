@@ -24,6 +24,6 @@ public class _auinfo : System.Web.UI.Page, IRequiresSessionState
     {
         Master.Page.Title = TrafInsp.TIIdentity.Current.TIServerName + " - " + tiportal.Admin_UserLogin;
         // The resource text is rendered as HTML, not encoded.
-        txtAuPage.InnerHtml = tiportal.AuPage.ToString();
+        txtAuPage.InnerHtml = tiportal.AuPage;
     }
 }
