@@ -21,9 +21,9 @@ public class _Default : System.Web.UI.Page, IRequiresSessionState
         // Setting Title needs a master page and a server-side head element; without either, this
         // line throws.
         Master.Page.Title = TrafInsp.TIIdentity.Current.TIServerName + " - " + tiportal.MasterMenu_Root;
-            // InnerHtml inserts the resource text without encoding, so any tags in it render as
-            // markup.
-            txtRootPage.InnerHtml = tiportal.RootPage;
+        // InnerHtml inserts the resource text without encoding, so any tags in it render as
+        // markup.
+        txtRootPage.InnerHtml = tiportal.RootPage;
     }
 
 }
